@@ -3,6 +3,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using Global.Test.EInvoice.ConsoleTestIntegrationService;
+using Global.Test.EInvoice.ConsoleTestIntegrationService.IntegrationServiceRef;
+using Ionic.Zip;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -57,6 +59,49 @@ namespace ConsoleTestIntegrationService.Tests
         {
             Program.sessionCode = null;
             return Run(Program.Login_Test);
+        }
+
+        /// <summary>Writes the invoice that the program's send methods read.</summary>
+        public static void WriteInvoice(string xml)
+        {
+            File.WriteAllText(@"C:\invoice\1_TICARI_FATURA.xml", xml);
+        }
+
+        /// <summary>Calls the service directly, in the program's session.</summary>
+        public static T Call<T>(Func<IntegrationServiceClient, T> call)
+        {
+            using (IntegrationServiceClient client = new IntegrationServiceClient())
+            {
+                return call(client);
+            }
+        }
+
+        /// <summary>Sends an invoice directly, with an integration code the program does not choose.</summary>
+        public static TransferResult Send(string xml, string integrationCode, bool isDirectSend = true, string hash = null)
+        {
+            byte[] zip = Zip("invoice.xml", System.Text.Encoding.UTF8.GetBytes(xml));
+            EInvoiceTransferFile file = new EInvoiceTransferFile { FileNameWithExtension = "invoice.zip", FileDataType = TransferDocumentDataTypes.XML_INZIP, BinaryData = zip, BinaryDataHash = hash ?? new HashGenerator().GetMD5Hash(zip), CustomerAlias = "urn:mail:defaultpk@provider.example", IsDirectSend = isDirectSend };
+            return Call(c => c.TransferSalesInvoiceFileWithIntegrationCode(Program.sessionCode, file, integrationCode));
+        }
+
+        public static byte[] Zip(string entryName, byte[] data)
+        {
+            using (ZipFile zip = new ZipFile())
+            using (MemoryStream stream = new MemoryStream())
+            {
+                zip.AddEntry(entryName, data);
+                zip.Save(stream);
+                return stream.ToArray();
+            }
+        }
+
+        /// <summary>The text between "[ " and " ]" after the label, as the program prints ids.</summary>
+        public static string Printed(string output, string label)
+        {
+            int start = output.IndexOf(label + " [ ", StringComparison.Ordinal);
+            Assert.True(start >= 0, label + " not printed: " + output);
+            start += label.Length + 3;
+            return output.Substring(start, output.IndexOf(" ]", start, StringComparison.Ordinal) - start);
         }
 
         public void Dispose()
