@@ -43,10 +43,10 @@ namespace ConsoleTestIntegrationService.Tests
                 Stub.Login();
                 Stub.Run(Program.Logout_Test);
 
-                string output = Stub.Run(Program.Logout_Test);
+                string output = Stub.Run(Program.Kontor_Bilgisi);
 
                 Assert.Contains("INVALID_SESSION", output);
-                Assert.DoesNotContain("LOGOUT SUCCESS", output);
+                Assert.DoesNotContain("Toplam kontör bilgisi:", output);
             }
         }
 

@@ -67,6 +67,12 @@ namespace ConsoleTestIntegrationService.Tests
             File.WriteAllText(@"C:\invoice\1_TICARI_FATURA.xml", xml);
         }
 
+        /// <summary>Puts an invoice that another party sent this account into the stub's incoming folder.</summary>
+        public void Deliver(string uuid, string number, string profile = "TICARIFATURA")
+        {
+            File.WriteAllText(Path.Combine(IncomingFolder, uuid + ".xml"), Ubl.Invoice(uuid, number, profile));
+        }
+
         /// <summary>Calls the service directly, in the program's session.</summary>
         public static T Call<T>(Func<IntegrationServiceClient, T> call)
         {

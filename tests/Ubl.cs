@@ -35,5 +35,19 @@ namespace ConsoleTestIntegrationService.Tests
 </Invoice>
 ";
         }
+
+        public static string Answer(string invoiceUUID, string responseCode)
+        {
+            return @"<?xml version=""1.0"" encoding=""UTF-8""?>
+<ApplicationResponse xmlns=""urn:oasis:names:specification:ubl:schema:xsd:ApplicationResponse-2"" xmlns:cac=""urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2"" xmlns:cbc=""urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"">
+  <cbc:ProfileID>TICARIFATURA</cbc:ProfileID>
+  <cbc:UUID>" + System.Guid.NewGuid() + @"</cbc:UUID>
+  <cac:DocumentResponse>
+    <cac:Response><cbc:ReferenceID>" + invoiceUUID + @"</cbc:ReferenceID><cbc:ResponseCode>" + responseCode + @"</cbc:ResponseCode></cac:Response>
+    <cac:DocumentReference><cbc:ID>" + invoiceUUID + @"</cbc:ID><cbc:DocumentTypeCode>FATURA</cbc:DocumentTypeCode></cac:DocumentReference>
+  </cac:DocumentResponse>
+</ApplicationResponse>
+";
+        }
     }
 }

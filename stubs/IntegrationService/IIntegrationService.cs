@@ -99,5 +99,85 @@ namespace IntegrationServiceStub
         [FaultContract(typeof(WelvorioServiceFault), Action = "SendDocumentFile", Name = "WelvorioServiceFault")]
         [XmlSerializerFormat(SupportFaults = true)]
         DocumentSendResult SendDocumentFile(string sessionCode, EInvoiceDocumentSendFile documentSendFile);
+
+        [OperationContract(Action = "GetPurchaseInvoiceUUIDList", ReplyAction = "GetPurchaseInvoiceUUIDList")]
+        [FaultContract(typeof(WelvorioServiceFault), Action = "GetPurchaseInvoiceUUIDList", Name = "WelvorioServiceFault")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        string[] GetPurchaseInvoiceUUIDList(string sessionCode, DateTime startDate, DateTime endDate);
+
+        [OperationContract(Action = "GetUnTransferredPurchaseInvoiceUUIDList", ReplyAction = "GetUnTransferredPurchaseInvoiceUUIDList")]
+        [FaultContract(typeof(WelvorioServiceFault), Action = "GetUnTransferredPurchaseInvoiceUUIDList", Name = "WelvorioServiceFault")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        string[] GetUnTransferredPurchaseInvoiceUUIDList(string sessionCode);
+
+        [OperationContract(Action = "GetUnTransferredPurchaseInvoiceList", ReplyAction = "GetUnTransferredPurchaseInvoiceList")]
+        [FaultContract(typeof(WelvorioServiceFault), Action = "GetUnTransferredPurchaseInvoiceList", Name = "WelvorioServiceFault")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        EInvoicePurchaseInfoResult[] GetUnTransferredPurchaseInvoiceList(string sessionCode);
+
+        [OperationContract(Action = "SetUnTransferredPurchaseInvoiceDone", ReplyAction = "SetUnTransferredPurchaseInvoiceDone")]
+        [FaultContract(typeof(WelvorioServiceFault), Action = "SetUnTransferredPurchaseInvoiceDone", Name = "WelvorioServiceFault")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        bool SetUnTransferredPurchaseInvoiceDone(string sessionCode, string invoiceUUID);
+
+        [OperationContract(Action = "GetWaitAnswerPurchaseInvoiceUUIDList", ReplyAction = "GetWaitAnswerPurchaseInvoiceUUIDList")]
+        [FaultContract(typeof(WelvorioServiceFault), Action = "GetWaitAnswerPurchaseInvoiceUUIDList", Name = "WelvorioServiceFault")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        string[] GetWaitAnswerPurchaseInvoiceUUIDList(string sessionCode);
+
+        [OperationContract(Action = "SetPurchaseInvoiceAnswerWithInvoiceUUID", ReplyAction = "SetPurchaseInvoiceAnswerWithInvoiceUUID")]
+        [FaultContract(typeof(WelvorioServiceFault), Action = "SetPurchaseInvoiceAnswerWithInvoiceUUID", Name = "WelvorioServiceFault")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        SetPurchaseInvoiceAnswerWithInvoiceUUIDResponse SetPurchaseInvoiceAnswerWithInvoiceUUID(SetPurchaseInvoiceAnswerWithInvoiceUUIDRequest request);
+
+        [OperationContract(Action = "SetPurchaseInvoiceAnswerWithInvoiceNumber", ReplyAction = "SetPurchaseInvoiceAnswerWithInvoiceNumber")]
+        [FaultContract(typeof(WelvorioServiceFault), Action = "SetPurchaseInvoiceAnswerWithInvoiceNumber", Name = "WelvorioServiceFault")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        SetPurchaseInvoiceAnswerWithInvoiceNumberResponse SetPurchaseInvoiceAnswerWithInvoiceNumber(SetPurchaseInvoiceAnswerWithInvoiceNumberRequest request);
+
+        [OperationContract(Action = "TransferPurchaseInvoiceAnswerFile", ReplyAction = "TransferPurchaseInvoiceAnswerFile")]
+        [FaultContract(typeof(WelvorioServiceFault), Action = "TransferPurchaseInvoiceAnswerFile", Name = "WelvorioServiceFault")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        TransferResult TransferPurchaseInvoiceAnswerFile(string sessionCode, EInvoiceTransferFile transferFile);
+
+        [OperationContract(Action = "TransferPurchaseInvoiceAnswerFileWithIntegrationCode", ReplyAction = "TransferPurchaseInvoiceAnswerFileWithIntegrationCode")]
+        [FaultContract(typeof(WelvorioServiceFault), Action = "TransferPurchaseInvoiceAnswerFileWithIntegrationCode", Name = "WelvorioServiceFault")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        TransferResult TransferPurchaseInvoiceAnswerFileWithIntegrationCode(string sessionCode, EInvoiceTransferFile transferFile, string uniqueIntegrationCode);
+
+        [OperationContract(Action = "GetTransferPurchaseInvoiceAnswerFileStatus", ReplyAction = "GetTransferPurchaseInvoiceAnswerFileStatus")]
+        [FaultContract(typeof(WelvorioServiceFault), Action = "GetTransferPurchaseInvoiceAnswerFileStatus", Name = "WelvorioServiceFault")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        TransferQueryResult GetTransferPurchaseInvoiceAnswerFileStatus(string sessionCode, string transferFileUniqueId);
+
+        [OperationContract(Action = "GetTransferPurchaseInvoiceAnswerFileStatusWithIntegrationCode", ReplyAction = "GetTransferPurchaseInvoiceAnswerFileStatusWithIntegrationCode")]
+        [FaultContract(typeof(WelvorioServiceFault), Action = "GetTransferPurchaseInvoiceAnswerFileStatusWithIntegrationCode", Name = "WelvorioServiceFault")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        TransferQueryResult GetTransferPurchaseInvoiceAnswerFileStatusWithIntegrationCode(string sessionCode, string uniqueIntegrationCode);
+
+        [OperationContract(Action = "GetPurchaseInvoiceStatusWithInvoiceUUID", ReplyAction = "GetPurchaseInvoiceStatusWithInvoiceUUID")]
+        [FaultContract(typeof(WelvorioServiceFault), Action = "GetPurchaseInvoiceStatusWithInvoiceUUID", Name = "WelvorioServiceFault")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        EInvoicePurchaseQueryResult GetPurchaseInvoiceStatusWithInvoiceUUID(string sessionCode, string invoiceUUID);
+
+        [OperationContract(Action = "GetPurchaseInvoiceStatusWithInvoiceNumber", ReplyAction = "GetPurchaseInvoiceStatusWithInvoiceNumber")]
+        [FaultContract(typeof(WelvorioServiceFault), Action = "GetPurchaseInvoiceStatusWithInvoiceNumber", Name = "WelvorioServiceFault")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        EInvoicePurchaseQueryResult GetPurchaseInvoiceStatusWithInvoiceNumber(string sessionCode, string invoiceNumber);
+
+        [OperationContract(Action = "DownloadPurchaseInvoiceWithInvoiceUUID", ReplyAction = "DownloadPurchaseInvoiceWithInvoiceUUID")]
+        [FaultContract(typeof(WelvorioServiceFault), Action = "DownloadPurchaseInvoiceWithInvoiceUUID", Name = "WelvorioServiceFault")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        DownloadResult DownloadPurchaseInvoiceWithInvoiceUUID(string sessionCode, DownloadDocumentDataTypes downloadDataType, string invoiceUUID);
+
+        [OperationContract(Action = "DownloadPurchaseInvoiceWithInvoiceNumber", ReplyAction = "DownloadPurchaseInvoiceWithInvoiceNumber")]
+        [FaultContract(typeof(WelvorioServiceFault), Action = "DownloadPurchaseInvoiceWithInvoiceNumber", Name = "WelvorioServiceFault")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        DownloadResult DownloadPurchaseInvoiceWithInvoiceNumber(string sessionCode, DownloadDocumentDataTypes downloadDataType, string invoiceNumber);
+
+        [OperationContract(Action = "GetCustomerAliasListWithRegisterNumber", ReplyAction = "GetCustomerAliasListWithRegisterNumber")]
+        [FaultContract(typeof(WelvorioServiceFault), Action = "GetCustomerAliasListWithRegisterNumber", Name = "WelvorioServiceFault")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        CustomerData[] GetCustomerAliasListWithRegisterNumber(string sessionCode, string customerRegisterNumber);
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the e-invoice integration service: an invoice of the account as the stub keeps it,
-// read from its UBL-TR XML.
+// read from its UBL-TR XML, and the reading of an invoice answer (UBL-TR application response).
 using System;
 using System.Globalization;
 using System.IO;
@@ -11,6 +11,7 @@ namespace IntegrationServiceStub
     public class Invoice
     {
         public static readonly XNamespace InvoiceNs = "urn:oasis:names:specification:ubl:schema:xsd:Invoice-2";
+        public static readonly XNamespace ApplicationResponseNs = "urn:oasis:names:specification:ubl:schema:xsd:ApplicationResponse-2";
         public static readonly XNamespace Cbc = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
         public static readonly XNamespace Cac = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2";
 
@@ -22,6 +23,7 @@ namespace IntegrationServiceStub
         // Index into the state tables of IntegrationService.Sales.cs; AnswerType 0 is no answer.
         public int State, AnswerType;
         public Envelope Envelope, AnswerEnvelope;
+        public bool IsTransferred;
 
         /// <summary>The invoice in the XML, or null when the XML is no UBL invoice with a UUID.</summary>
         public static Invoice Read(byte[] xml)
@@ -58,6 +60,31 @@ namespace IntegrationServiceStub
                 PayableAmount = Amount(totals, "PayableAmount"),
                 ExchangeRate = Amount(root.Element(Cac + "PricingExchangeRate"), "CalculationRate")
             };
+        }
+
+        /// <summary>
+        /// The response code (KABUL, RED) of a UBL application response and the UUID of the invoice
+        /// it answers, or null when the XML is no application response.
+        /// </summary>
+        public static string ReadAnswer(byte[] xml, out string invoiceUUID)
+        {
+            invoiceUUID = null;
+            XElement response;
+            try
+            {
+                response = XDocument.Load(new MemoryStream(xml)).Root;
+            }
+            catch (System.Xml.XmlException)
+            {
+                return null;
+            }
+            if (response.Name != ApplicationResponseNs + "ApplicationResponse")
+                return null;
+            XElement documentResponse = response.Element(Cac + "DocumentResponse");
+            if (documentResponse == null)
+                return null;
+            invoiceUUID = (string)documentResponse.Elements(Cac + "DocumentReference").Elements(Cbc + "ID").FirstOrDefault();
+            return (string)documentResponse.Elements(Cac + "Response").Elements(Cbc + "ResponseCode").FirstOrDefault();
         }
 
         /// <summary>Gives the invoice a new number, in the stored XML too.</summary>
