@@ -253,7 +253,7 @@ namespace ConsoleTestIntegrationService.Tests
         }
 
         [Fact]
-        public void The_incoming_demos_leave_nothing_unreceived_or_unanswered()
+        public void The_incoming_demos_save_what_they_mark_received_and_leave_nothing_unanswered()
         {
             using (Stub stub = new Stub())
             {
@@ -266,6 +266,8 @@ namespace ConsoleTestIntegrationService.Tests
                 Assert.Equal("ACCEPTED", Status(AnswerUUID).AnswerTypeName);
                 Program.Gelen_Fatura_Alisi_Nasil_Yapilir();
                 Assert.Equal("", Stub.Run(Program.Gelen_Transfer_Edilmemis_Fatura_UUID_Listesi));
+                foreach (string uuid in new[] { AnswerUUID, StatusUUID, OtherUUID })
+                    Assert.Equal(File.ReadAllText(Path.Combine(stub.IncomingFolder, uuid + ".xml")), File.ReadAllText(Path.Combine(stub.InvoiceFolder, uuid + ".xml")));
                 Program.Gelen_Faturaya_Cevap_Verme_Nasil_Yapilir();
                 Assert.Equal("", Stub.Run(Program.Gelen_Cavap_Bekleyen_Fatura_UUID_Listesi));
                 Assert.Equal("ACCEPTED", Status(OtherUUID).AnswerTypeName);

@@ -2020,22 +2020,29 @@ namespace Global.Test.EInvoice.ConsoleTestIntegrationService
                 //Kullanıcı adı veya şifre e-posta ile gönderilmiştir.
                 sessionCode = client.Login(TestUserName, TestPassword);
 
-                // The UUID list is read once and then reused by both loops, so invoices that
-                // arrive in between are handled on a later run.
+                // The UUID list is read once, so invoices that arrive in between are handled on a
+                // later run. Only the invoices saved by the first loop are marked done by the second.
                 string[] InvoiceUUIDs = client.GetUnTransferredPurchaseInvoiceUUIDList(sessionCode);
+                List<string> savedInvoiceUUIDs = new List<string>();
 
                 foreach (var invoiceUUID in InvoiceUUIDs)
                 {
                     // All downloads finish before any invoice is marked done. If one download
                     // throws, the method exits and none are marked, so the same list comes back on
-                    // the next run.
+                    // the next run. An invoice whose file is not ready is not marked either.
                     DownloadResult downloadResult = client.DownloadPurchaseInvoiceWithInvoiceUUID(sessionCode, DownloadDocumentDataTypes.XML_INZIP, invoiceUUID);
+                    if (downloadResult.DownloadFileReady)
+                    {
+                        List<KeyValuePair<string, byte[]>> files = ZipPackage.GetCompressedByte(downloadResult.DownloadFile.FileData);
+                        File.WriteAllBytes(GetInvoiceFilePath(files[0].Key), files[0].Value);
+                        savedInvoiceUUIDs.Add(invoiceUUID);
+                    }
                 }
 
                 /* NOT: Bu bilgi fatura alındıktan sonra verilmelidir.
                  * Not : Fatura alındktan sonra transfer edildi - edilmedi bilgisi fatura alındığını ifade eder.
                 */
-                foreach (var invoiceUUID in InvoiceUUIDs)
+                foreach (var invoiceUUID in savedInvoiceUUIDs)
                 {
                     // Marking an invoice done removes it from
                     // GetUnTransferredPurchaseInvoiceUUIDList, which is why this runs only after
