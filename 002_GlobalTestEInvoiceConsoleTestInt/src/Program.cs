@@ -1915,10 +1915,9 @@ namespace Global.Test.EInvoice.ConsoleTestIntegrationService
 
                 List<EInvoiceTransferFile> invoicesToSend = new List<EInvoiceTransferFile>();
 
-                EInvoiceTransferFile eInvoiceTransferFile = new EInvoiceTransferFile();
-
                 for (int i = 0; i < 10; i++)
                 {
+                    EInvoiceTransferFile eInvoiceTransferFile = new EInvoiceTransferFile();
                     string filePath = @"C:\invoice\1_TICARI_FATURA.xml";
                     byte[] bytes = null;
 
