@@ -131,8 +131,7 @@ namespace Global.Test.EInvoice.ConsoleTestIntegrationService
 
                     // ToArray copies the whole stream whatever its current position, so the bytes
                     // sent are exactly the saved archive.
-                    byte[] zipBytes = ms.ToArray();
-                    bytes = zipBytes;
+                    bytes = ms.ToArray();
                 }
 
                 //hash oluşturma(örnek olarak mdsum algoritması kullanılmıştır https://msdn.microsoft.com/en-us/library/system.security.cryptography.md5.aspx kullanılarak)
@@ -232,8 +231,7 @@ namespace Global.Test.EInvoice.ConsoleTestIntegrationService
                         zip.Save(ms);
                     }
 
-                    byte[] zipBytes = ms.ToArray();
-                    bytes = zipBytes;
+                    bytes = ms.ToArray();
                 }
 
                 //hash oluşturma(örnek olarak mdsum algoritması kullanılmıştır https://msdn.microsoft.com/en-us/library/system.security.cryptography.md5.aspx kullanılarak)
@@ -326,8 +324,7 @@ namespace Global.Test.EInvoice.ConsoleTestIntegrationService
                         zip.Save(ms);
                     }
 
-                    byte[] zipBytes = ms.ToArray();
-                    bytes = zipBytes;
+                    bytes = ms.ToArray();
                 }
 
                 //hash oluşturma(örnek olarak mdsum algoritması kullanılmıştır https://msdn.microsoft.com/en-us/library/system.security.cryptography.md5.aspx kullanılarak)
@@ -421,8 +418,7 @@ namespace Global.Test.EInvoice.ConsoleTestIntegrationService
                         zip.Save(ms);
                     }
 
-                    byte[] zipBytes = ms.ToArray();
-                    bytes = zipBytes;
+                    bytes = ms.ToArray();
                 }
 
                 //hash oluşturma(örnek olarak mdsum algoritması kullanılmıştır https://msdn.microsoft.com/en-us/library/system.security.cryptography.md5.aspx kullanılarak)
@@ -1694,8 +1690,7 @@ namespace Global.Test.EInvoice.ConsoleTestIntegrationService
                         zip.Save(ms);
                     }
 
-                    byte[] zipBytes = ms.ToArray();
-                    bytes = zipBytes;
+                    bytes = ms.ToArray();
                 }
 
                 //hash oluşturma(örnek olarak mdsum algoritması kullanılmıştır https://msdn.microsoft.com/en-us/library/system.security.cryptography.md5.aspx kullanılarak)
@@ -1868,8 +1863,7 @@ namespace Global.Test.EInvoice.ConsoleTestIntegrationService
                         zip.AddFile(filePath, string.Empty);
                         zip.Save(ms);
                     }
-                    byte[] zipBytes = ms.ToArray();
-                    bytes = zipBytes;
+                    bytes = ms.ToArray();
                 }
 
                 //3-)Gönderilecek dosyanın hash'inin hesaplanması için gerekli kod
@@ -1929,8 +1923,7 @@ namespace Global.Test.EInvoice.ConsoleTestIntegrationService
                             zip.Save(ms);
                         }
 
-                        byte[] zipBytes = ms.ToArray();
-                        bytes = zipBytes;
+                        bytes = ms.ToArray();
                     }
 
                     //hash oluşturma(örnek olarak mdsum algoritması kullanılmıştır https://msdn.microsoft.com/en-us/library/system.security.cryptography.md5.aspx kullanılarak)
@@ -1976,8 +1969,7 @@ namespace Global.Test.EInvoice.ConsoleTestIntegrationService
                         zip.AddFile(filePath, string.Empty);
                         zip.Save(ms);
                     }
-                    byte[] zipBytes = ms.ToArray();
-                    bytes = zipBytes;
+                    bytes = ms.ToArray();
                 }
 
                 HashGenerator hashGenerator = new HashGenerator();
@@ -2046,7 +2038,7 @@ namespace Global.Test.EInvoice.ConsoleTestIntegrationService
                     // Marking an invoice done removes it from
                     // GetUnTransferredPurchaseInvoiceUUIDList, which is why this runs only after
                     // the download loop.
-                    bool isTesfer = client.SetUnTransferredPurchaseInvoiceDone(sessionCode, invoiceUUID);
+                    bool isTransferred = client.SetUnTransferredPurchaseInvoiceDone(sessionCode, invoiceUUID);
                 }
             }
 
